@@ -1,0 +1,249 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using AxIPROPSAPILib;
+using Microsoft.VisualBasic;
+
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace SimpleSample_Alarm
+{
+	public partial class Form1 : Form
+	{
+		/// <summary>
+		/// Runs on Load: shows the log window first so the Open result has somewhere to be logged,
+		/// then sets connection properties, then calls Open.
+		/// </summary>
+		private void Form1_Load(object sender, EventArgs e)
+		{
+			Form2 frmLog = SimpleSample_Alarm.My.MyProject.Forms.Form2;
+			frmLog.Show();
+			frmLog = null;
+
+			// Properties の設定。
+			{
+				// Of the device events, only OnError and OnAlmStatus are enabled here, so the
+				// other handlers stay wired but receive nothing unless their Enable flag is set to
+				// 1.
+				var with_1 = AxipropsapiCtrl1;
+				with_1.IPAddr = "192.168.0.250";
+				with_1.DeviceType = 1;
+				with_1.HttpPort = 80;
+				with_1.UserName = "ADMIN";
+				with_1.Password = "YOUR_PASSWORD";
+				with_1.OnErrorEnable = 1;
+				with_1.OnDevStatusEnable = 0;
+				with_1.OnRecStatusEnable = 0;
+				with_1.OnPlayStatusEnable = 0;
+				with_1.OnImageRefreshEnable = 0;
+				with_1.OnRecordStatusEnable = 0;
+				with_1.OnOpStatusEnable = 0;
+				with_1.OnAlmStatusEnable = 1;
+				with_1.OnRecStatusCBEnable = 0;
+				with_1.OnSearchCBEnable = 0;
+				with_1.OnSearchExCBEnable = 0;
+				with_1.OnPlayStatusCBEnable = 0;
+				with_1.OnOpStatusCBEnable = 0;
+				with_1.OnAlmStatusCBEnable = 0;
+				with_1.OnFtpStatusCBEnable = 0;
+			}
+
+			// 機器と接続するための情報を登録し、UID を取得。
+			long ret = AxipropsapiCtrl1.Open();
+			this.Logging("[Function] Open:" + Conversions.ToString(ret));
+		}
+
+		/// <summary>
+		/// Close runs before the event flags are cleared, and the log window is closed last, so the
+		/// Close line is still written to it.
+		/// </summary>
+		private void Form1_FormClosed(object sender, FormClosedEventArgs e)
+		{
+			// UID を開放。
+			AxipropsapiCtrl1.Close();
+			this.Logging("[Function] Close");
+
+			// Events の無効化。
+			{
+				var with_2 = AxipropsapiCtrl1;
+				with_2.OnErrorEnable = 0;
+				with_2.OnDevStatusEnable = 0;
+				with_2.OnRecStatusEnable = 0;
+				with_2.OnPlayStatusEnable = 0;
+				with_2.OnImageRefreshEnable = 0;
+				with_2.OnRecordStatusEnable = 0;
+				with_2.OnOpStatusEnable = 0;
+				with_2.OnAlmStatusEnable = 0;
+				with_2.OnRecStatusCBEnable = 0;
+				with_2.OnSearchCBEnable = 0;
+				with_2.OnSearchExCBEnable = 0;
+				with_2.OnPlayStatusCBEnable = 0;
+				with_2.OnOpStatusCBEnable = 0;
+				with_2.OnAlmStatusCBEnable = 0;
+				with_2.OnFtpStatusCBEnable = 0;
+			}
+
+			// Form を閉じる。
+			Form2 frmLog = SimpleSample_Alarm.My.MyProject.Forms.Form2;
+			frmLog.Close();
+			frmLog = null;
+		}
+
+		/// <summary>
+		/// Writes go to the default Form2 instance, the same one shown in Load, and a line break is
+		/// added only when the box is not empty, so the log never starts with a blank line.
+		/// </summary>
+		private void Logging(string str)
+		{
+			Form2 frmLog = SimpleSample_Alarm.My.MyProject.Forms.Form2;
+			if (Operators.CompareString(frmLog.txt_Log.Text, "", false) != 0)
+			{
+				frmLog.txt_Log.Text = frmLog.txt_Log.Text + "\r\n";
+			}
+			frmLog.txt_Log.Text = frmLog.txt_Log.Text + str;
+			frmLog = null;
+		}
+
+		private void ShowResult()
+		{
+
+		}
+		private void ShowResultEx()
+		{
+
+		}
+
+		/// <summary>
+		/// Logs the error code and description from the device control as one line.
+		/// </summary>
+		private void AxipropsapiCtrl1_OnError(object sender, _IipropsapiCtrlEvents_OnErrorEvent e)
+		{
+			this.Logging("[OnError] errorCode[" + Conversions.ToString(e.errorCode) + "] description[" + e.description + "]");
+		}
+
+		private void AxipropsapiCtrl1_OnDevStatus(object sender, _IipropsapiCtrlEvents_OnDevStatusEvent e)
+		{
+			this.Logging("[OnDevStatus] channel[" + Conversions.ToString(e.channel) + "] status[" + Conversions.ToString(e.status) + "]");
+		}
+
+		private void AxipropsapiCtrl1_OnRecStatus(object sender, _IipropsapiCtrlEvents_OnRecStatusEvent e)
+		{
+			this.Logging("[OnRecStatus] channel[" + Conversions.ToString(e.channel) + "] status[" + Conversions.ToString(e.status) + "]");
+		}
+
+		private void AxipropsapiCtrl1_OnPlayStatus(object sender, _IipropsapiCtrlEvents_OnPlayStatusEvent e)
+		{
+			this.Logging("[OnPlayStatus] channel[" + Conversions.ToString(e.channel) + "] status[" + Conversions.ToString(e.status) + "]");
+		}
+
+		private void AxipropsapiCtrl1_OnRecordStatus(object sender, _IipropsapiCtrlEvents_OnRecordStatusEvent e)
+		{
+			this.Logging("[OnRecordStatus] type[" + Conversions.ToString(e.recType) + "] timeDate[" + e.timeDate + "] nextRecTime[" + e.nextRecTime + "]");
+		}
+
+		private void AxipropsapiCtrl1_OnImageRefresh(object sender, EventArgs e)
+		{
+			this.Logging("[OnImageRefresh] No argument.");
+		}
+
+		private void AxipropsapiCtrl1_OnOpStatus(object sender, _IipropsapiCtrlEvents_OnOpStatusEvent e)
+		{
+			this.Logging("[OnOpStatus] channel[" + Conversions.ToString(e.channel) + "] status[" + Conversions.ToString(e.status) + "]");
+		}
+
+		/// <summary>
+		/// Logs channel, alarm type, time and status for each alarm notification; this is the main
+		/// event this sample listens for.
+		/// </summary>
+		private void AxipropsapiCtrl1_OnAlmStatus(object sender, _IipropsapiCtrlEvents_OnAlmStatusEvent e)
+		{
+			this.Logging("[OnAlmStatus] channel[" + Conversions.ToString(e.channel) + "] type[" + Conversions.ToString(e.alarmtype) + "] timeDate[" + e.timeDate + "] status[" + Conversions.ToString(e.status) + "]");
+		}
+
+		/// <summary>
+		/// A UID of -1 or below is treated as not logged in, and the device is not called.
+		/// </summary>
+		private void b_AlmOp_Click(object sender, EventArgs e)
+		{
+			if (AxipropsapiCtrl1.UID > -1)
+			{
+				long ret;
+				// The Reset button and the On button pass the same operation and port and differ
+				// only in output number: 1 here and 2 for On.
+				long operation = 1;
+				long AlarmOutNo = 1;
+				long portNo = 1;
+				ret = AxipropsapiCtrl1.AlarmOperation((int)operation, (int)AlarmOutNo, (int)portNo);
+				this.Logging("[Function] AlarmOperation (Reset):" + Conversions.ToString(ret));
+			}
+			else
+			{
+				this.Logging("[Message] No login.");
+			}
+		}
+
+		/// <summary>
+		/// The same call as the Reset button but with output number 2; the result is logged either
+		/// way.
+		/// </summary>
+		private void b_TriggerOn_Click(object sender, EventArgs e)
+		{
+			if (AxipropsapiCtrl1.UID > -1)
+			{
+				long ret;
+				long operation = 1;
+				long AlarmOutNo = 2;
+				long portNo = 1;
+				ret = AxipropsapiCtrl1.AlarmOperation((int)operation, (int)AlarmOutNo, (int)portNo);
+				this.Logging("[Function] AlarmOperation (ON):" + Conversions.ToString(ret));
+			}
+			else
+			{
+				this.Logging("[Message] No login.");
+			}
+		}
+
+		private void AxipropsapiCtrl1_OnRecStatusCB(object sender, _IipropsapiCtrlEvents_OnRecStatusCBEvent e)
+		{
+			this.Logging("[OnRecStatusCB] status[" + Conversions.ToString(e.status) + "]");
+		}
+
+		/// <summary>
+		/// ShowResult has an empty body, so only the log line appears.
+		/// </summary>
+		private void AxipropsapiCtrl1_OnSearchCB(object sender, EventArgs e)
+		{
+			this.Logging("[OnSearchCB] Show Search result.");
+			ShowResult();
+		}
+
+		/// <summary>
+		/// ShowResultEx has an empty body, so only the log line appears.
+		/// </summary>
+		private void AxipropsapiCtrl1_OnSearchExCB(object sender, EventArgs e)
+		{
+			this.Logging("[OnSearchExCB] Show Search result.");
+			ShowResultEx();
+		}
+
+		private void AxipropsapiCtrl1_OnPlayStatusCB(object sender, _IipropsapiCtrlEvents_OnPlayStatusCBEvent e)
+		{
+			this.Logging("[OnPlayStatusCB] status[" + Conversions.ToString(e.status) + "]");
+		}
+
+		private void AxipropsapiCtrl1_OnOpStatusCB(object sender, _IipropsapiCtrlEvents_OnOpStatusCBEvent e)
+		{
+			this.Logging("[OnOpStatusCB] status[" + Conversions.ToString(e.status) + "]");
+		}
+
+		private void AxipropsapiCtrl1_OnAlmStatusCB(object sender, _IipropsapiCtrlEvents_OnAlmStatusCBEvent e)
+		{
+			this.Logging("[OnAlmStatusCB] status[" + Conversions.ToString(e.status) + "]");
+		}
+
+		private void AxipropsapiCtrl1_OnFtpStatusCB(object sender, _IipropsapiCtrlEvents_OnFtpStatusCBEvent e)
+		{
+			this.Logging("[OnFtpStatusCB] status[" + Conversions.ToString(e.status) + "]");
+		}
+	}
+}
