@@ -158,7 +158,7 @@ namespace AxIPROPSAPILib
 				return Fail(ErrArgument, "Alarm operation value out of range");
 			int status = alarmOutNo == 2 ? AlarmOn : AlarmReset;
 			if (OnAlmStatusEnable == 1)
-				OnAlmStatus?.Invoke(this, new _IipropsapiCtrlEvents_OnAlmStatusEvent(portNo, operation, DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss"), status));
+				OnAlmStatus?.Invoke(this, new _IipropsapiCtrlEvents_OnAlmStatusEvent(portNo, operation, DateTime.Now.ToString(), status));
 			return 0;
 		}
 
