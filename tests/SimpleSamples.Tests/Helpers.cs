@@ -12,7 +12,7 @@ namespace SimpleSamples.Tests
 {
 	static class Helpers
 	{
-		// The names of the On...Enable flags that are 1, in order.
+		// The names of the On...Enable flags that are switched on, sorted.
 		public static string[] EnabledEvents(AxipropsapiCtrl ctrl)
 		{
 			return typeof(AxipropsapiCtrl).GetProperties()
