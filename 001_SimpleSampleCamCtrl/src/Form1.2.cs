@@ -442,10 +442,10 @@ public partial class Form1 : Form
         if (this.gPlayStatus == 1L)
         {
             long lClient = 1L;
-            // The frame size passed in must match the 640x480 resolution and control size, so the
-            // click position maps onto the picture correctly.
-            long lVideoW = 640L;
-            long lVideoH = 480L;
+            // The frame size passed in is the control's own size, which the form may scale from
+            // 640x480, so the click position maps onto the picture correctly.
+            long lVideoW = this.AxipropsapiCtrl1.Width;
+            long lVideoH = this.AxipropsapiCtrl1.Height;
             long rc = checked(this.AxipropsapiCtrl1.CameraCentering((int)lClient, e.x, e.y, (int)lVideoW, (int)lVideoH));
             Form1 form = this;
             form.Logging("[Function] Click centering" + Conversions.ToString(rc) + " Position[X;" + Conversions.ToString(e.x) + " Y:" + Conversions.ToString(e.y) + "]");

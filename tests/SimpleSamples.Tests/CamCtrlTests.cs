@@ -77,9 +77,13 @@ namespace SimpleSamples.Tests
 			form.CheckBox1.Checked = true;
 			Press(form.AxipropsapiCtrl1, 100, 50);
 			Assert.EndsWith("[OnOpStatus] channel[1] status[1]\r\n[Function] Click centering0 Position[X;100 Y:50]", Log);
+			// A click anywhere on the picture, however far the form has scaled it, is inside the frame.
+			var ctrl = form.AxipropsapiCtrl1;
+			Press(ctrl, ctrl.Width - 1, ctrl.Height - 1);
+			Assert.EndsWith("[Function] Click centering0 Position[X;" + (ctrl.Width - 1) + " Y:" + (ctrl.Height - 1) + "]", Log);
 			form.CheckBox1.Checked = false;
 			Press(form.AxipropsapiCtrl1, 200, 60);
-			Assert.Equal(1, Count(Log, "Click centering"));
+			Assert.Equal(2, Count(Log, "Click centering"));
 		}
 
 		[Fact]
