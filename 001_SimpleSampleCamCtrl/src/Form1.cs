@@ -219,8 +219,7 @@ public partial class Form1 : Form
         this.AxipropsapiCtrl1.OnAlmStatusCBEnable = 0x00;
         this.AxipropsapiCtrl1.OnFtpStatusCBEnable = 0x00;
         // The log window is closed with the main form, so it cannot outlive the form.
-        Form2 form = MyProject.Forms.Form2;
-        form.Close();
+        MyProject.Forms.Form2.Close();
     }
 
     private void Form1_Load(object sender, EventArgs e)
@@ -228,10 +227,9 @@ public partial class Form1 : Form
         long lStreamType;
         long reply;
         long rc;
-        Form2 form = MyProject.Forms.Form2;
         // The log window is shown first so that the Open and PlayLive results below have somewhere
         // to appear.
-        form.Show();
+        MyProject.Forms.Form2.Show();
         this.AxipropsapiCtrl1.IPAddr = "192.168.0.10";
         this.AxipropsapiCtrl1.DeviceType = 2;
         this.AxipropsapiCtrl1.HttpPort = 0x50;
@@ -355,32 +353,27 @@ public partial class Form1 : Form
 
     private void AxipropsapiCtrl1_OnError(object sender, _IipropsapiCtrlEvents_OnErrorEvent e)
     {
-        Form1 form = this;
-        form.Logging("[OnError] errorCode[" + Conversions.ToString(e.errorCode) + "] description[" + e.description + "]");
+        Logging("[OnError] errorCode[" + Conversions.ToString(e.errorCode) + "] description[" + e.description + "]");
     }
 
     private void AxipropsapiCtrl1_OnDevStatus(object sender, _IipropsapiCtrlEvents_OnDevStatusEvent e)
     {
-        Form1 form = this;
-        form.Logging("[OnDevStatus] channel[" + Conversions.ToString(e.channel) + "] status[" + Conversions.ToString(e.status) + "]");
+        Logging("[OnDevStatus] channel[" + Conversions.ToString(e.channel) + "] status[" + Conversions.ToString(e.status) + "]");
     }
 
     private void AxipropsapiCtrl1_OnRecStatus(object sender, _IipropsapiCtrlEvents_OnRecStatusEvent e)
     {
-        Form1 form = this;
-        form.Logging("[OnRecStatus] channel[" + Conversions.ToString(e.channel) + "] status[" + Conversions.ToString(e.status) + "]");
+        Logging("[OnRecStatus] channel[" + Conversions.ToString(e.channel) + "] status[" + Conversions.ToString(e.status) + "]");
     }
 
     private void AxipropsapiCtrl1_OnPlayStatus(object sender, _IipropsapiCtrlEvents_OnPlayStatusEvent e)
     {
-        Form1 form = this;
-        form.Logging("[OnPlayStatus] channel[" + Conversions.ToString(e.channel) + "] status[" + Conversions.ToString(e.status) + "]");
+        Logging("[OnPlayStatus] channel[" + Conversions.ToString(e.channel) + "] status[" + Conversions.ToString(e.status) + "]");
     }
 
     private void AxipropsapiCtrl1_OnRecordStatus(object sender, _IipropsapiCtrlEvents_OnRecordStatusEvent e)
     {
-        Form1 form = this;
-        form.Logging("[OnRecordStatus] type[" + Conversions.ToString(e.recType) + "] timeDate[" + e.timeDate + "] nextRecTime[" + e.nextRecTime + "]");
+        Logging("[OnRecordStatus] type[" + Conversions.ToString(e.recType) + "] timeDate[" + e.timeDate + "] nextRecTime[" + e.nextRecTime + "]");
     }
 
     private void AxipropsapiCtrl1_OnImageRefresh(object sender, EventArgs e)
@@ -390,14 +383,12 @@ public partial class Form1 : Form
 
     private void AxipropsapiCtrl1_OnOpStatus(object sender, _IipropsapiCtrlEvents_OnOpStatusEvent e)
     {
-        Form1 form = this;
-        form.Logging("[OnOpStatus] channel[" + Conversions.ToString(e.channel) + "] status[" + Conversions.ToString(e.status) + "]");
+        Logging("[OnOpStatus] channel[" + Conversions.ToString(e.channel) + "] status[" + Conversions.ToString(e.status) + "]");
     }
 
     private void AxipropsapiCtrl1_OnAlmStatus(object sender, _IipropsapiCtrlEvents_OnAlmStatusEvent e)
     {
-        Form1 form = this;
-        form.Logging("[OnAlmStatus] channel[" + Conversions.ToString(e.channel) + "] type[" + Conversions.ToString(e.alarmtype) + "] timeDate[" + e.timeDate + "] status[" + Conversions.ToString(e.status) + "]");
+        Logging("[OnAlmStatus] channel[" + Conversions.ToString(e.channel) + "] type[" + Conversions.ToString(e.alarmtype) + "] timeDate[" + e.timeDate + "] status[" + Conversions.ToString(e.status) + "]");
     }
 
     private void AxipropsapiCtrl1_OnRecStatusCB(object sender, _IipropsapiCtrlEvents_OnRecStatusCBEvent e)
@@ -447,8 +438,7 @@ public partial class Form1 : Form
             long lVideoW = this.AxipropsapiCtrl1.Width;
             long lVideoH = this.AxipropsapiCtrl1.Height;
             long rc = checked(this.AxipropsapiCtrl1.CameraCentering((int)lClient, e.x, e.y, (int)lVideoW, (int)lVideoH));
-            Form1 form = this;
-            form.Logging("[Function] Click centering" + Conversions.ToString(rc) + " Position[X;" + Conversions.ToString(e.x) + " Y:" + Conversions.ToString(e.y) + "]");
+            Logging("[Function] Click centering" + Conversions.ToString(rc) + " Position[X;" + Conversions.ToString(e.x) + " Y:" + Conversions.ToString(e.y) + "]");
         }
     }
 }

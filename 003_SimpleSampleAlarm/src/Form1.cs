@@ -5,6 +5,7 @@ using AxIPROPSAPILib;
 using Microsoft.VisualBasic;
 
 using Microsoft.VisualBasic.CompilerServices;
+using SimpleSample_Alarm.My;
 
 namespace SimpleSample_Alarm
 {
@@ -16,36 +17,34 @@ namespace SimpleSample_Alarm
 		/// </summary>
 		private void Form1_Load(object sender, EventArgs e)
 		{
-			Form2 frmLog = SimpleSample_Alarm.My.MyProject.Forms.Form2;
-			frmLog.Show();
-			frmLog = null;
+			MyProject.Forms.Form2.Show();
 
 			// Properties の設定。
 			{
 				// Of the device events, only OnError and OnAlmStatus are enabled here, so the
 				// other handlers stay wired but receive nothing unless their Enable flag is set to
 				// 1.
-				var with_1 = AxipropsapiCtrl1;
-				with_1.IPAddr = "192.168.0.250";
-				with_1.DeviceType = 1;
-				with_1.HttpPort = 80;
-				with_1.UserName = "ADMIN";
-				with_1.Password = "YOUR_PASSWORD";
-				with_1.OnErrorEnable = 1;
-				with_1.OnDevStatusEnable = 0;
-				with_1.OnRecStatusEnable = 0;
-				with_1.OnPlayStatusEnable = 0;
-				with_1.OnImageRefreshEnable = 0;
-				with_1.OnRecordStatusEnable = 0;
-				with_1.OnOpStatusEnable = 0;
-				with_1.OnAlmStatusEnable = 1;
-				with_1.OnRecStatusCBEnable = 0;
-				with_1.OnSearchCBEnable = 0;
-				with_1.OnSearchExCBEnable = 0;
-				with_1.OnPlayStatusCBEnable = 0;
-				with_1.OnOpStatusCBEnable = 0;
-				with_1.OnAlmStatusCBEnable = 0;
-				with_1.OnFtpStatusCBEnable = 0;
+				var ctrl = AxipropsapiCtrl1;
+				ctrl.IPAddr = "192.168.0.250";
+				ctrl.DeviceType = 1;
+				ctrl.HttpPort = 80;
+				ctrl.UserName = "ADMIN";
+				ctrl.Password = "YOUR_PASSWORD";
+				ctrl.OnErrorEnable = 1;
+				ctrl.OnDevStatusEnable = 0;
+				ctrl.OnRecStatusEnable = 0;
+				ctrl.OnPlayStatusEnable = 0;
+				ctrl.OnImageRefreshEnable = 0;
+				ctrl.OnRecordStatusEnable = 0;
+				ctrl.OnOpStatusEnable = 0;
+				ctrl.OnAlmStatusEnable = 1;
+				ctrl.OnRecStatusCBEnable = 0;
+				ctrl.OnSearchCBEnable = 0;
+				ctrl.OnSearchExCBEnable = 0;
+				ctrl.OnPlayStatusCBEnable = 0;
+				ctrl.OnOpStatusCBEnable = 0;
+				ctrl.OnAlmStatusCBEnable = 0;
+				ctrl.OnFtpStatusCBEnable = 0;
 			}
 
 			// 機器と接続するための情報を登録し、UID を取得。
@@ -65,28 +64,26 @@ namespace SimpleSample_Alarm
 
 			// Events の無効化。
 			{
-				var with_2 = AxipropsapiCtrl1;
-				with_2.OnErrorEnable = 0;
-				with_2.OnDevStatusEnable = 0;
-				with_2.OnRecStatusEnable = 0;
-				with_2.OnPlayStatusEnable = 0;
-				with_2.OnImageRefreshEnable = 0;
-				with_2.OnRecordStatusEnable = 0;
-				with_2.OnOpStatusEnable = 0;
-				with_2.OnAlmStatusEnable = 0;
-				with_2.OnRecStatusCBEnable = 0;
-				with_2.OnSearchCBEnable = 0;
-				with_2.OnSearchExCBEnable = 0;
-				with_2.OnPlayStatusCBEnable = 0;
-				with_2.OnOpStatusCBEnable = 0;
-				with_2.OnAlmStatusCBEnable = 0;
-				with_2.OnFtpStatusCBEnable = 0;
+				var ctrl = AxipropsapiCtrl1;
+				ctrl.OnErrorEnable = 0;
+				ctrl.OnDevStatusEnable = 0;
+				ctrl.OnRecStatusEnable = 0;
+				ctrl.OnPlayStatusEnable = 0;
+				ctrl.OnImageRefreshEnable = 0;
+				ctrl.OnRecordStatusEnable = 0;
+				ctrl.OnOpStatusEnable = 0;
+				ctrl.OnAlmStatusEnable = 0;
+				ctrl.OnRecStatusCBEnable = 0;
+				ctrl.OnSearchCBEnable = 0;
+				ctrl.OnSearchExCBEnable = 0;
+				ctrl.OnPlayStatusCBEnable = 0;
+				ctrl.OnOpStatusCBEnable = 0;
+				ctrl.OnAlmStatusCBEnable = 0;
+				ctrl.OnFtpStatusCBEnable = 0;
 			}
 
 			// Form を閉じる。
-			Form2 frmLog = SimpleSample_Alarm.My.MyProject.Forms.Form2;
-			frmLog.Close();
-			frmLog = null;
+			MyProject.Forms.Form2.Close();
 		}
 
 		/// <summary>
@@ -95,13 +92,12 @@ namespace SimpleSample_Alarm
 		/// </summary>
 		private void Logging(string str)
 		{
-			Form2 frmLog = SimpleSample_Alarm.My.MyProject.Forms.Form2;
+			Form2 frmLog = MyProject.Forms.Form2;
 			if (Operators.CompareString(frmLog.txt_Log.Text, "", false) != 0)
 			{
 				frmLog.txt_Log.Text = frmLog.txt_Log.Text + "\r\n";
 			}
 			frmLog.txt_Log.Text = frmLog.txt_Log.Text + str;
-			frmLog = null;
 		}
 
 		private void ShowResult()
