@@ -33,15 +33,13 @@ public partial class Form1 : Form
         {
             long lClient = 1L;
             long lPan = 0L;
-            // In these calls pan and tilt take signed speeds: 0x80 (128) for down or right, -128
+            // In these calls pan and tilt take signed speeds: 128 for down or right, -128
             // for up or left, and 0 to stop that axis.
-            long lTilt = 0x80L;
+            long lTilt = 128L;
             long lZoom = 0L;
             long lIris = 0L;
             long lOption = 0L;
-            // checked() makes a narrowing cast fail with an exception instead of wrapping; all the
-            // values here fit in an int.
-            long rc = checked(this.AxipropsapiCtrl1.CameraControl((int)lClient, (int)lPan, (int)lTilt, (int)lZoom, (int)lIris, (int)lOption));
+            long rc = this.AxipropsapiCtrl1.CameraControl((int)lClient, (int)lPan, (int)lTilt, (int)lZoom, (int)lIris, (int)lOption);
             Logging("[Function] CamControl(Down):" + Conversions.ToString(rc));
         }
         else
@@ -60,7 +58,7 @@ public partial class Form1 : Form
             long lZoom = 0L;
             long lIris = 0L;
             long lOption = 0L;
-            long rc = checked(this.AxipropsapiCtrl1.CameraControl((int)lClient, (int)lPan, (int)lTilt, (int)lZoom, (int)lIris, (int)lOption));
+            long rc = this.AxipropsapiCtrl1.CameraControl((int)lClient, (int)lPan, (int)lTilt, (int)lZoom, (int)lIris, (int)lOption);
             Logging("[Function] CamControl(Left):" + Conversions.ToString(rc));
         }
         else
@@ -74,12 +72,12 @@ public partial class Form1 : Form
         if (this.gPlayStatus == 1L)
         {
             long lClient = 1L;
-            long lPan = 0x80L;
+            long lPan = 128L;
             long lTilt = 0L;
             long lZoom = 0L;
             long lIris = 0L;
             long lOption = 0L;
-            long rc = checked(this.AxipropsapiCtrl1.CameraControl((int)lClient, (int)lPan, (int)lTilt, (int)lZoom, (int)lIris, (int)lOption));
+            long rc = this.AxipropsapiCtrl1.CameraControl((int)lClient, (int)lPan, (int)lTilt, (int)lZoom, (int)lIris, (int)lOption);
             Logging("[Function] CamControl(Right):" + Conversions.ToString(rc));
         }
         else
@@ -101,7 +99,7 @@ public partial class Form1 : Form
             long lZoom = 0L;
             long lIris = 0L;
             long lOption = 0L;
-            long rc = checked(this.AxipropsapiCtrl1.CameraControl((int)lClient, (int)lPan, (int)lTilt, (int)lZoom, (int)lIris, (int)lOption));
+            long rc = this.AxipropsapiCtrl1.CameraControl((int)lClient, (int)lPan, (int)lTilt, (int)lZoom, (int)lIris, (int)lOption);
             Logging("[Function] CamControl(Stop):" + Conversions.ToString(rc));
         }
         else
@@ -121,7 +119,7 @@ public partial class Form1 : Form
             long lZoom = 1L;
             long lIris = 0L;
             long lOption = 0L;
-            long rc = checked(this.AxipropsapiCtrl1.CameraControl((int)lClient, (int)lPan, (int)lTilt, (int)lZoom, (int)lIris, (int)lOption));
+            long rc = this.AxipropsapiCtrl1.CameraControl((int)lClient, (int)lPan, (int)lTilt, (int)lZoom, (int)lIris, (int)lOption);
             Logging("[Function] CamControl(Tele):" + Conversions.ToString(rc));
         }
         else
@@ -140,7 +138,7 @@ public partial class Form1 : Form
             long lZoom = 0L;
             long lIris = 0L;
             long lOption = 0L;
-            long rc = checked(this.AxipropsapiCtrl1.CameraControl((int)lClient, (int)lPan, (int)lTilt, (int)lZoom, (int)lIris, (int)lOption));
+            long rc = this.AxipropsapiCtrl1.CameraControl((int)lClient, (int)lPan, (int)lTilt, (int)lZoom, (int)lIris, (int)lOption);
             Logging("[Function] CamControl(Up):" + Conversions.ToString(rc));
         }
         else
@@ -159,7 +157,7 @@ public partial class Form1 : Form
             long lZoom = -1L;
             long lIris = 0L;
             long lOption = 0L;
-            long rc = checked(this.AxipropsapiCtrl1.CameraControl((int)lClient, (int)lPan, (int)lTilt, (int)lZoom, (int)lIris, (int)lOption));
+            long rc = this.AxipropsapiCtrl1.CameraControl((int)lClient, (int)lPan, (int)lTilt, (int)lZoom, (int)lIris, (int)lOption);
             Logging("[Function] CamControl(Wide):" + Conversions.ToString(rc));
         }
         else
@@ -187,14 +185,14 @@ public partial class Form1 : Form
             lZoom = 0L;
             lIris = 0L;
             lOption = 0L;
-            rc = checked(this.AxipropsapiCtrl1.CameraControl((int)lClient, (int)lPan, (int)lTilt, (int)lZoom, (int)lIris, (int)lOption));
+            rc = this.AxipropsapiCtrl1.CameraControl((int)lClient, (int)lPan, (int)lTilt, (int)lZoom, (int)lIris, (int)lOption);
             Logging("[Function] CameraControl(Stop):" + Conversions.ToString(rc));
 
             lClient = 1L;
             long lDiv = 1L;
             long lStatus = 0L;
             // A status of 0 stops playback on client 1, split 1.
-            rc = checked(this.AxipropsapiCtrl1.PlayControl((int)lClient, (int)lDiv, (int)lStatus));
+            rc = this.AxipropsapiCtrl1.PlayControl((int)lClient, (int)lDiv, (int)lStatus);
             Logging("[Function] PlayLive(Stop):" + Conversions.ToString(rc));
 
             this.AxipropsapiCtrl1.Close();
@@ -203,21 +201,21 @@ public partial class Form1 : Form
         }
         // These flags are cleared even when no live stream ran, so no event can reach a handler
         // while the form is closing.
-        this.AxipropsapiCtrl1.OnErrorEnable = 0x00;
-        this.AxipropsapiCtrl1.OnDevStatusEnable = 0x00;
-        this.AxipropsapiCtrl1.OnRecStatusEnable = 0x00;
-        this.AxipropsapiCtrl1.OnPlayStatusEnable = 0x00;
-        this.AxipropsapiCtrl1.OnImageRefreshEnable = 0x00;
-        this.AxipropsapiCtrl1.OnRecordStatusEnable = 0x00;
-        this.AxipropsapiCtrl1.OnOpStatusEnable = 0x00;
-        this.AxipropsapiCtrl1.OnAlmStatusEnable = 0x00;
-        this.AxipropsapiCtrl1.OnRecStatusCBEnable = 0x00;
-        this.AxipropsapiCtrl1.OnSearchCBEnable = 0x00;
-        this.AxipropsapiCtrl1.OnSearchExCBEnable = 0x00;
-        this.AxipropsapiCtrl1.OnPlayStatusCBEnable = 0x00;
-        this.AxipropsapiCtrl1.OnOpStatusCBEnable = 0x00;
-        this.AxipropsapiCtrl1.OnAlmStatusCBEnable = 0x00;
-        this.AxipropsapiCtrl1.OnFtpStatusCBEnable = 0x00;
+        this.AxipropsapiCtrl1.OnErrorEnable = 0;
+        this.AxipropsapiCtrl1.OnDevStatusEnable = 0;
+        this.AxipropsapiCtrl1.OnRecStatusEnable = 0;
+        this.AxipropsapiCtrl1.OnPlayStatusEnable = 0;
+        this.AxipropsapiCtrl1.OnImageRefreshEnable = 0;
+        this.AxipropsapiCtrl1.OnRecordStatusEnable = 0;
+        this.AxipropsapiCtrl1.OnOpStatusEnable = 0;
+        this.AxipropsapiCtrl1.OnAlmStatusEnable = 0;
+        this.AxipropsapiCtrl1.OnRecStatusCBEnable = 0;
+        this.AxipropsapiCtrl1.OnSearchCBEnable = 0;
+        this.AxipropsapiCtrl1.OnSearchExCBEnable = 0;
+        this.AxipropsapiCtrl1.OnPlayStatusCBEnable = 0;
+        this.AxipropsapiCtrl1.OnOpStatusCBEnable = 0;
+        this.AxipropsapiCtrl1.OnAlmStatusCBEnable = 0;
+        this.AxipropsapiCtrl1.OnFtpStatusCBEnable = 0;
         // The log window is closed with the main form, so it cannot outlive the form.
         MyProject.Forms.Form2.Close();
     }
@@ -232,14 +230,14 @@ public partial class Form1 : Form
         MyProject.Forms.Form2.Show();
         this.AxipropsapiCtrl1.IPAddr = "192.168.0.10";
         this.AxipropsapiCtrl1.DeviceType = 2;
-        this.AxipropsapiCtrl1.HttpPort = 0x50;
+        this.AxipropsapiCtrl1.HttpPort = 80;
         this.AxipropsapiCtrl1.UserName = "admin";
         this.AxipropsapiCtrl1.Password = "YOUR_PASSWORD";
         this.AxipropsapiCtrl1.StreamFormat = 1;
-        // 0x280 is 640, the width of the video control (640x480).
-        this.AxipropsapiCtrl1.JPEGResolution = 0x280;
-        this.AxipropsapiCtrl1.MPEG4Resolution = 0x280;
-        this.AxipropsapiCtrl1.H264Resolution = 0x280;
+        // 640 is the width of the video control (640x480).
+        this.AxipropsapiCtrl1.JPEGResolution = 640;
+        this.AxipropsapiCtrl1.MPEG4Resolution = 640;
+        this.AxipropsapiCtrl1.H264Resolution = 640;
         this.AxipropsapiCtrl1.OnErrorEnable = 1;
         this.AxipropsapiCtrl1.OnDevStatusEnable = 0;
         this.AxipropsapiCtrl1.OnRecStatusEnable = 0;
@@ -263,7 +261,7 @@ public partial class Form1 : Form
         {
             lStreamType = 1L;
             long lClient = 1L;
-            rc = checked(this.AxipropsapiCtrl1.PlayLive((int)lClient, (int)lStreamType));
+            rc = this.AxipropsapiCtrl1.PlayLive((int)lClient, (int)lStreamType);
             Logging("[Function] PlayLive(Start):" + Conversions.ToString(rc));
             if (rc == 0L)
             {
@@ -289,7 +287,7 @@ public partial class Form1 : Form
             long lIris = 0L;
             // Iris uses lOption and not lIris: 1 opens the iris and 2 closes it.
             long lOption = 1L;
-            long rc = checked(this.AxipropsapiCtrl1.CameraControl((int)lClient, (int)lPan, (int)lTilt, (int)lZoom, (int)lIris, (int)lOption));
+            long rc = this.AxipropsapiCtrl1.CameraControl((int)lClient, (int)lPan, (int)lTilt, (int)lZoom, (int)lIris, (int)lOption);
             Logging("[Function] CamControl(Open):" + Conversions.ToString(rc));
         }
         else
@@ -308,7 +306,7 @@ public partial class Form1 : Form
             long lZoom = 0L;
             long lIris = 0L;
             long lOption = 2L;
-            long rc = checked(this.AxipropsapiCtrl1.CameraControl((int)lClient, (int)lPan, (int)lTilt, (int)lZoom, (int)lIris, (int)lOption));
+            long rc = this.AxipropsapiCtrl1.CameraControl((int)lClient, (int)lPan, (int)lTilt, (int)lZoom, (int)lIris, (int)lOption);
             Logging("[Function] CamControl(Close):" + Conversions.ToString(rc));
         }
         else
@@ -437,7 +435,7 @@ public partial class Form1 : Form
             // 640x480, so the click position maps onto the picture correctly.
             long lVideoW = this.AxipropsapiCtrl1.Width;
             long lVideoH = this.AxipropsapiCtrl1.Height;
-            long rc = checked(this.AxipropsapiCtrl1.CameraCentering((int)lClient, e.x, e.y, (int)lVideoW, (int)lVideoH));
+            long rc = this.AxipropsapiCtrl1.CameraCentering((int)lClient, e.x, e.y, (int)lVideoW, (int)lVideoH);
             Logging("[Function] Click centering" + Conversions.ToString(rc) + " Position[X;" + Conversions.ToString(e.x) + " Y:" + Conversions.ToString(e.y) + "]");
         }
     }
