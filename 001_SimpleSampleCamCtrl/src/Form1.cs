@@ -1,8 +1,6 @@
 namespace SimpleSample_CamCtrl
 {
 using AxIPROPSAPILib;
-using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Runtime.CompilerServices;
 using System.Windows;
@@ -40,7 +38,7 @@ public partial class Form1 : Form
             long lIris = 0L;
             long lOption = 0L;
             long rc = this.AxipropsapiCtrl1.CameraControl((int)lClient, (int)lPan, (int)lTilt, (int)lZoom, (int)lIris, (int)lOption);
-            Logging("[Function] CamControl(Down):" + Conversions.ToString(rc));
+            Logging("[Function] CamControl(Down):" + rc);
         }
         else
         {
@@ -59,7 +57,7 @@ public partial class Form1 : Form
             long lIris = 0L;
             long lOption = 0L;
             long rc = this.AxipropsapiCtrl1.CameraControl((int)lClient, (int)lPan, (int)lTilt, (int)lZoom, (int)lIris, (int)lOption);
-            Logging("[Function] CamControl(Left):" + Conversions.ToString(rc));
+            Logging("[Function] CamControl(Left):" + rc);
         }
         else
         {
@@ -78,7 +76,7 @@ public partial class Form1 : Form
             long lIris = 0L;
             long lOption = 0L;
             long rc = this.AxipropsapiCtrl1.CameraControl((int)lClient, (int)lPan, (int)lTilt, (int)lZoom, (int)lIris, (int)lOption);
-            Logging("[Function] CamControl(Right):" + Conversions.ToString(rc));
+            Logging("[Function] CamControl(Right):" + rc);
         }
         else
         {
@@ -100,7 +98,7 @@ public partial class Form1 : Form
             long lIris = 0L;
             long lOption = 0L;
             long rc = this.AxipropsapiCtrl1.CameraControl((int)lClient, (int)lPan, (int)lTilt, (int)lZoom, (int)lIris, (int)lOption);
-            Logging("[Function] CamControl(Stop):" + Conversions.ToString(rc));
+            Logging("[Function] CamControl(Stop):" + rc);
         }
         else
         {
@@ -120,7 +118,7 @@ public partial class Form1 : Form
             long lIris = 0L;
             long lOption = 0L;
             long rc = this.AxipropsapiCtrl1.CameraControl((int)lClient, (int)lPan, (int)lTilt, (int)lZoom, (int)lIris, (int)lOption);
-            Logging("[Function] CamControl(Tele):" + Conversions.ToString(rc));
+            Logging("[Function] CamControl(Tele):" + rc);
         }
         else
         {
@@ -139,7 +137,7 @@ public partial class Form1 : Form
             long lIris = 0L;
             long lOption = 0L;
             long rc = this.AxipropsapiCtrl1.CameraControl((int)lClient, (int)lPan, (int)lTilt, (int)lZoom, (int)lIris, (int)lOption);
-            Logging("[Function] CamControl(Up):" + Conversions.ToString(rc));
+            Logging("[Function] CamControl(Up):" + rc);
         }
         else
         {
@@ -158,7 +156,7 @@ public partial class Form1 : Form
             long lIris = 0L;
             long lOption = 0L;
             long rc = this.AxipropsapiCtrl1.CameraControl((int)lClient, (int)lPan, (int)lTilt, (int)lZoom, (int)lIris, (int)lOption);
-            Logging("[Function] CamControl(Wide):" + Conversions.ToString(rc));
+            Logging("[Function] CamControl(Wide):" + rc);
         }
         else
         {
@@ -186,14 +184,14 @@ public partial class Form1 : Form
             lIris = 0L;
             lOption = 0L;
             rc = this.AxipropsapiCtrl1.CameraControl((int)lClient, (int)lPan, (int)lTilt, (int)lZoom, (int)lIris, (int)lOption);
-            Logging("[Function] CameraControl(Stop):" + Conversions.ToString(rc));
+            Logging("[Function] CameraControl(Stop):" + rc);
 
             lClient = 1L;
             long lDiv = 1L;
             long lStatus = 0L;
             // A status of 0 stops playback on client 1, split 1.
             rc = this.AxipropsapiCtrl1.PlayControl((int)lClient, (int)lDiv, (int)lStatus);
-            Logging("[Function] PlayLive(Stop):" + Conversions.ToString(rc));
+            Logging("[Function] PlayLive(Stop):" + rc);
 
             this.AxipropsapiCtrl1.Close();
             Logging("[Function] Close");
@@ -256,13 +254,13 @@ public partial class Form1 : Form
         // A negative reply means Open failed. In that case no stream is started and gPlayStatus
         // stays 0.
         reply = this.AxipropsapiCtrl1.Open();
-        Logging("[Function] Open:" + Conversions.ToString(reply));
+        Logging("[Function] Open:" + reply);
         if (reply > -1L)
         {
             lStreamType = 1L;
             long lClient = 1L;
             rc = this.AxipropsapiCtrl1.PlayLive((int)lClient, (int)lStreamType);
-            Logging("[Function] PlayLive(Start):" + Conversions.ToString(rc));
+            Logging("[Function] PlayLive(Start):" + rc);
             if (rc == 0L)
             {
                 this.gPlayStatus = 1L;
@@ -288,7 +286,7 @@ public partial class Form1 : Form
             // Iris uses lOption and not lIris: 1 opens the iris and 2 closes it.
             long lOption = 1L;
             long rc = this.AxipropsapiCtrl1.CameraControl((int)lClient, (int)lPan, (int)lTilt, (int)lZoom, (int)lIris, (int)lOption);
-            Logging("[Function] CamControl(Open):" + Conversions.ToString(rc));
+            Logging("[Function] CamControl(Open):" + rc);
         }
         else
         {
@@ -307,7 +305,7 @@ public partial class Form1 : Form
             long lIris = 0L;
             long lOption = 2L;
             long rc = this.AxipropsapiCtrl1.CameraControl((int)lClient, (int)lPan, (int)lTilt, (int)lZoom, (int)lIris, (int)lOption);
-            Logging("[Function] CamControl(Close):" + Conversions.ToString(rc));
+            Logging("[Function] CamControl(Close):" + rc);
         }
         else
         {
@@ -320,7 +318,7 @@ public partial class Form1 : Form
         Form2 form = MyProject.Forms.Form2;
         // A line break goes in only when the log already holds text, so the first entry has no
         // blank line before it.
-        if (Operators.CompareString(form.txt_Log.Text, "", false) != 0)
+        if (form.txt_Log.Text != "")
         {
             form.txt_Log.Text = form.txt_Log.Text + "\r\n";
         }
@@ -351,27 +349,27 @@ public partial class Form1 : Form
 
     private void AxipropsapiCtrl1_OnError(object sender, _IipropsapiCtrlEvents_OnErrorEvent e)
     {
-        Logging("[OnError] errorCode[" + Conversions.ToString(e.errorCode) + "] description[" + e.description + "]");
+        Logging("[OnError] errorCode[" + e.errorCode + "] description[" + e.description + "]");
     }
 
     private void AxipropsapiCtrl1_OnDevStatus(object sender, _IipropsapiCtrlEvents_OnDevStatusEvent e)
     {
-        Logging("[OnDevStatus] channel[" + Conversions.ToString(e.channel) + "] status[" + Conversions.ToString(e.status) + "]");
+        Logging("[OnDevStatus] channel[" + e.channel + "] status[" + e.status + "]");
     }
 
     private void AxipropsapiCtrl1_OnRecStatus(object sender, _IipropsapiCtrlEvents_OnRecStatusEvent e)
     {
-        Logging("[OnRecStatus] channel[" + Conversions.ToString(e.channel) + "] status[" + Conversions.ToString(e.status) + "]");
+        Logging("[OnRecStatus] channel[" + e.channel + "] status[" + e.status + "]");
     }
 
     private void AxipropsapiCtrl1_OnPlayStatus(object sender, _IipropsapiCtrlEvents_OnPlayStatusEvent e)
     {
-        Logging("[OnPlayStatus] channel[" + Conversions.ToString(e.channel) + "] status[" + Conversions.ToString(e.status) + "]");
+        Logging("[OnPlayStatus] channel[" + e.channel + "] status[" + e.status + "]");
     }
 
     private void AxipropsapiCtrl1_OnRecordStatus(object sender, _IipropsapiCtrlEvents_OnRecordStatusEvent e)
     {
-        Logging("[OnRecordStatus] type[" + Conversions.ToString(e.recType) + "] timeDate[" + e.timeDate + "] nextRecTime[" + e.nextRecTime + "]");
+        Logging("[OnRecordStatus] type[" + e.recType + "] timeDate[" + e.timeDate + "] nextRecTime[" + e.nextRecTime + "]");
     }
 
     private void AxipropsapiCtrl1_OnImageRefresh(object sender, EventArgs e)
@@ -381,17 +379,17 @@ public partial class Form1 : Form
 
     private void AxipropsapiCtrl1_OnOpStatus(object sender, _IipropsapiCtrlEvents_OnOpStatusEvent e)
     {
-        Logging("[OnOpStatus] channel[" + Conversions.ToString(e.channel) + "] status[" + Conversions.ToString(e.status) + "]");
+        Logging("[OnOpStatus] channel[" + e.channel + "] status[" + e.status + "]");
     }
 
     private void AxipropsapiCtrl1_OnAlmStatus(object sender, _IipropsapiCtrlEvents_OnAlmStatusEvent e)
     {
-        Logging("[OnAlmStatus] channel[" + Conversions.ToString(e.channel) + "] type[" + Conversions.ToString(e.alarmtype) + "] timeDate[" + e.timeDate + "] status[" + Conversions.ToString(e.status) + "]");
+        Logging("[OnAlmStatus] channel[" + e.channel + "] type[" + e.alarmtype + "] timeDate[" + e.timeDate + "] status[" + e.status + "]");
     }
 
     private void AxipropsapiCtrl1_OnRecStatusCB(object sender, _IipropsapiCtrlEvents_OnRecStatusCBEvent e)
     {
-        Logging("[OnRecStatusCB] status[" + Conversions.ToString(e.status) + "]");
+        Logging("[OnRecStatusCB] status[" + e.status + "]");
     }
 
     private void AxipropsapiCtrl1_OnSearchCB(object sender, EventArgs e)
@@ -408,22 +406,22 @@ public partial class Form1 : Form
 
     private void AxipropsapiCtrl1_OnPlayStatusCB(object sender, _IipropsapiCtrlEvents_OnPlayStatusCBEvent e)
     {
-        Logging("[OnPlayStatusCB] status[" + Conversions.ToString(e.status) + "]");
+        Logging("[OnPlayStatusCB] status[" + e.status + "]");
     }
 
     private void AxipropsapiCtrl1_OnOpStatusCB(object sender, _IipropsapiCtrlEvents_OnOpStatusCBEvent e)
     {
-        Logging("[OnOpStatusCB] status[" + Conversions.ToString(e.status) + "]");
+        Logging("[OnOpStatusCB] status[" + e.status + "]");
     }
 
     private void AxipropsapiCtrl1_OnAlmStatusCB(object sender, _IipropsapiCtrlEvents_OnAlmStatusCBEvent e)
     {
-        Logging("[OnAlmStatusCB] status[" + Conversions.ToString(e.status) + "]");
+        Logging("[OnAlmStatusCB] status[" + e.status + "]");
     }
 
     private void AxipropsapiCtrl1_OnFtpStatusCB(object sender, _IipropsapiCtrlEvents_OnFtpStatusCBEvent e)
     {
-        Logging("[OnFtpStatusCB] status[" + Conversions.ToString(e.status) + "]");
+        Logging("[OnFtpStatusCB] status[" + e.status + "]");
     }
 
     private void AxipropsapiCtrl1_MouseDownEvent(object sender, _IipropsapiCtrlEvents_MouseDownEvent e)
@@ -436,7 +434,7 @@ public partial class Form1 : Form
             long lVideoW = this.AxipropsapiCtrl1.Width;
             long lVideoH = this.AxipropsapiCtrl1.Height;
             long rc = this.AxipropsapiCtrl1.CameraCentering((int)lClient, e.x, e.y, (int)lVideoW, (int)lVideoH);
-            Logging("[Function] Click centering" + Conversions.ToString(rc) + " Position[X;" + Conversions.ToString(e.x) + " Y:" + Conversions.ToString(e.y) + "]");
+            Logging("[Function] Click centering" + rc + " Position[X;" + e.x + " Y:" + e.y + "]");
         }
     }
 }

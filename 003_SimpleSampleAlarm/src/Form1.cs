@@ -2,9 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using AxIPROPSAPILib;
-using Microsoft.VisualBasic;
-
-using Microsoft.VisualBasic.CompilerServices;
 using SimpleSample_Alarm.My;
 
 namespace SimpleSample_Alarm
@@ -49,7 +46,7 @@ namespace SimpleSample_Alarm
 
 			// 機器と接続するための情報を登録し、UID を取得。
 			long ret = AxipropsapiCtrl1.Open();
-			this.Logging("[Function] Open:" + Conversions.ToString(ret));
+			this.Logging("[Function] Open:" + ret);
 		}
 
 		/// <summary>
@@ -93,7 +90,7 @@ namespace SimpleSample_Alarm
 		private void Logging(string str)
 		{
 			Form2 frmLog = MyProject.Forms.Form2;
-			if (Operators.CompareString(frmLog.txt_Log.Text, "", false) != 0)
+			if (frmLog.txt_Log.Text != "")
 			{
 				frmLog.txt_Log.Text = frmLog.txt_Log.Text + "\r\n";
 			}
@@ -114,27 +111,27 @@ namespace SimpleSample_Alarm
 		/// </summary>
 		private void AxipropsapiCtrl1_OnError(object sender, _IipropsapiCtrlEvents_OnErrorEvent e)
 		{
-			this.Logging("[OnError] errorCode[" + Conversions.ToString(e.errorCode) + "] description[" + e.description + "]");
+			this.Logging("[OnError] errorCode[" + e.errorCode + "] description[" + e.description + "]");
 		}
 
 		private void AxipropsapiCtrl1_OnDevStatus(object sender, _IipropsapiCtrlEvents_OnDevStatusEvent e)
 		{
-			this.Logging("[OnDevStatus] channel[" + Conversions.ToString(e.channel) + "] status[" + Conversions.ToString(e.status) + "]");
+			this.Logging("[OnDevStatus] channel[" + e.channel + "] status[" + e.status + "]");
 		}
 
 		private void AxipropsapiCtrl1_OnRecStatus(object sender, _IipropsapiCtrlEvents_OnRecStatusEvent e)
 		{
-			this.Logging("[OnRecStatus] channel[" + Conversions.ToString(e.channel) + "] status[" + Conversions.ToString(e.status) + "]");
+			this.Logging("[OnRecStatus] channel[" + e.channel + "] status[" + e.status + "]");
 		}
 
 		private void AxipropsapiCtrl1_OnPlayStatus(object sender, _IipropsapiCtrlEvents_OnPlayStatusEvent e)
 		{
-			this.Logging("[OnPlayStatus] channel[" + Conversions.ToString(e.channel) + "] status[" + Conversions.ToString(e.status) + "]");
+			this.Logging("[OnPlayStatus] channel[" + e.channel + "] status[" + e.status + "]");
 		}
 
 		private void AxipropsapiCtrl1_OnRecordStatus(object sender, _IipropsapiCtrlEvents_OnRecordStatusEvent e)
 		{
-			this.Logging("[OnRecordStatus] type[" + Conversions.ToString(e.recType) + "] timeDate[" + e.timeDate + "] nextRecTime[" + e.nextRecTime + "]");
+			this.Logging("[OnRecordStatus] type[" + e.recType + "] timeDate[" + e.timeDate + "] nextRecTime[" + e.nextRecTime + "]");
 		}
 
 		private void AxipropsapiCtrl1_OnImageRefresh(object sender, EventArgs e)
@@ -144,7 +141,7 @@ namespace SimpleSample_Alarm
 
 		private void AxipropsapiCtrl1_OnOpStatus(object sender, _IipropsapiCtrlEvents_OnOpStatusEvent e)
 		{
-			this.Logging("[OnOpStatus] channel[" + Conversions.ToString(e.channel) + "] status[" + Conversions.ToString(e.status) + "]");
+			this.Logging("[OnOpStatus] channel[" + e.channel + "] status[" + e.status + "]");
 		}
 
 		/// <summary>
@@ -153,7 +150,7 @@ namespace SimpleSample_Alarm
 		/// </summary>
 		private void AxipropsapiCtrl1_OnAlmStatus(object sender, _IipropsapiCtrlEvents_OnAlmStatusEvent e)
 		{
-			this.Logging("[OnAlmStatus] channel[" + Conversions.ToString(e.channel) + "] type[" + Conversions.ToString(e.alarmtype) + "] timeDate[" + e.timeDate + "] status[" + Conversions.ToString(e.status) + "]");
+			this.Logging("[OnAlmStatus] channel[" + e.channel + "] type[" + e.alarmtype + "] timeDate[" + e.timeDate + "] status[" + e.status + "]");
 		}
 
 		/// <summary>
@@ -170,7 +167,7 @@ namespace SimpleSample_Alarm
 				long AlarmOutNo = 1;
 				long portNo = 1;
 				ret = AxipropsapiCtrl1.AlarmOperation((int)operation, (int)AlarmOutNo, (int)portNo);
-				this.Logging("[Function] AlarmOperation (Reset):" + Conversions.ToString(ret));
+				this.Logging("[Function] AlarmOperation (Reset):" + ret);
 			}
 			else
 			{
@@ -191,7 +188,7 @@ namespace SimpleSample_Alarm
 				long AlarmOutNo = 2;
 				long portNo = 1;
 				ret = AxipropsapiCtrl1.AlarmOperation((int)operation, (int)AlarmOutNo, (int)portNo);
-				this.Logging("[Function] AlarmOperation (ON):" + Conversions.ToString(ret));
+				this.Logging("[Function] AlarmOperation (ON):" + ret);
 			}
 			else
 			{
@@ -201,7 +198,7 @@ namespace SimpleSample_Alarm
 
 		private void AxipropsapiCtrl1_OnRecStatusCB(object sender, _IipropsapiCtrlEvents_OnRecStatusCBEvent e)
 		{
-			this.Logging("[OnRecStatusCB] status[" + Conversions.ToString(e.status) + "]");
+			this.Logging("[OnRecStatusCB] status[" + e.status + "]");
 		}
 
 		/// <summary>
@@ -224,22 +221,22 @@ namespace SimpleSample_Alarm
 
 		private void AxipropsapiCtrl1_OnPlayStatusCB(object sender, _IipropsapiCtrlEvents_OnPlayStatusCBEvent e)
 		{
-			this.Logging("[OnPlayStatusCB] status[" + Conversions.ToString(e.status) + "]");
+			this.Logging("[OnPlayStatusCB] status[" + e.status + "]");
 		}
 
 		private void AxipropsapiCtrl1_OnOpStatusCB(object sender, _IipropsapiCtrlEvents_OnOpStatusCBEvent e)
 		{
-			this.Logging("[OnOpStatusCB] status[" + Conversions.ToString(e.status) + "]");
+			this.Logging("[OnOpStatusCB] status[" + e.status + "]");
 		}
 
 		private void AxipropsapiCtrl1_OnAlmStatusCB(object sender, _IipropsapiCtrlEvents_OnAlmStatusCBEvent e)
 		{
-			this.Logging("[OnAlmStatusCB] status[" + Conversions.ToString(e.status) + "]");
+			this.Logging("[OnAlmStatusCB] status[" + e.status + "]");
 		}
 
 		private void AxipropsapiCtrl1_OnFtpStatusCB(object sender, _IipropsapiCtrlEvents_OnFtpStatusCBEvent e)
 		{
-			this.Logging("[OnFtpStatusCB] status[" + Conversions.ToString(e.status) + "]");
+			this.Logging("[OnFtpStatusCB] status[" + e.status + "]");
 		}
 	}
 }
